@@ -14,7 +14,7 @@ namespace WindowsFormsApp1
     public partial class Form1 : Form
     {
         private static HttpClient loHttp = new HttpClient();
-        private static string baseUrl = "https://demo.vendor.example/VendorAPI";
+        private static string baseUrl = Properties.Settings.Default.BaseUrl;
 
         internal ListadoEmpresas moEmpresas = null;
 
