@@ -71,8 +71,7 @@ class Handler(BaseHTTPRequestHandler):
         self.wfile.write(datos)
 
     def do_GET(self):
-        esperado = "Basic " + base64.b64encode(self.server.credenciales.encode("utf-8")).decode("ascii")
-        if self.headers.get("Authorization") != esperado:
+        if self.headers.get("Authorization") != self.server.autorizacion:
             return self.responder(401, "Authorization has been denied for this request.")
         partes = urlsplit(self.path)
         query = parse_qs(partes.query, keep_blank_values=True)
@@ -94,7 +93,8 @@ def main():
     parser.add_argument("--password", default="password")
     args = parser.parse_args()
     server = ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
-    server.credenciales = args.user + ":" + args.password
+    credenciales = (args.user + ":" + args.password).encode("utf-8")
+    server.autorizacion = "Basic " + base64.b64encode(credenciales).decode("ascii")
     print(f"Stand-in for the vendor's service on http://127.0.0.1:{args.port}{PREFIX}", flush=True)
     server.serve_forever()
 
