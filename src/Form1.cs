@@ -153,7 +153,7 @@ namespace WindowsFormsApp1
             oForm.moListadoEmp = this.moEmpresas;
             oForm.msCargarLista();
             
-            Cursor.Current = Cursors.WaitCursor;
+            Cursor.Current = Cursors.Default;
             Application.UseWaitCursor = false;
 
             oForm.ShowDialog();

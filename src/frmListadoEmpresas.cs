@@ -35,7 +35,7 @@ namespace WindowsFormsApp1
             }
 
             lblNumPagina.Text = moListadoEmp.mnNumPagina.ToString() + " de " + moListadoEmp.mnTotalPaginas.ToString();
-            lblRegistrosMostrados.Text = moListadoEmp.mnNumRegistrosPagina.ToString() + " de " + moListadoEmp.mnTotalRegistros.ToString();
+            lblRegistrosMostrados.Text = lsvEmpresas.Items.Count.ToString() + " de " + moListadoEmp.mnTotalRegistros.ToString();
         }
         private void cmdCerrar_Click(object sender, EventArgs e)
         {
