@@ -261,7 +261,7 @@ namespace WindowsFormsApp1
             this.txtItemsPorPag.Size = new System.Drawing.Size(33, 20);
             this.txtItemsPorPag.TabIndex = 6;
             this.txtItemsPorPag.Text = "250";
-            this.txtItemsPorPag.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.txtItemsPorPag.TextChanged += new System.EventHandler(this.txtItemsPorPag_TextChanged);
             // 
             // label6
             // 

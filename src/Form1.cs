@@ -134,7 +134,7 @@ namespace WindowsFormsApp1
 
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void txtItemsPorPag_TextChanged(object sender, EventArgs e)
         {
 
         }
